@@ -11,13 +11,8 @@ namespace DropDown_Handling_Sample.Tests
     /// </summary>
     public class FindRuleTests
     {
-        private readonly Pages _pages;
         private readonly Browser _browser = CodedStepTests.Open("FindRules.html");
-
-        public FindRuleTests()
-        {
-            _pages = new Pages(Manager.Current);
-        }
+        private readonly Pages _pages = new Pages(Manager.Current);
 
         private string Found(HtmlControl control)
         {
