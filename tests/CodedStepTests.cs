@@ -12,6 +12,7 @@ namespace DropDown_Handling_Sample.Tests
     public class CodedStepTests
     {
         private const string Enter = "KeyPress Enter (held 150 ms, 1 time(s)) -> ";
+        private const string StatusFilter = "<input id=\"Status-filter\" class=\"k-textbox\">";
 
         /// <summary>
         /// As the runner does: a manager, a browser on the page, then the test class's step.
@@ -28,14 +29,13 @@ namespace DropDown_Handling_Sample.Tests
         public void GstStepSendsControlToTheFilterAndEnterToTheDropDownAfterTheWait()
         {
             var browser = Open("GST0.html");
-            const string filter = "<input id=\"Status-filter\" class=\"k-textbox\">";
             const string dropDown = "<span class=\"k-widget k-dropdown\">";
             var clock = Stopwatch.StartNew();
 
             new GST__Data_Entry().GST_Data_Entry_CodedStep();
 
             Assert.True(clock.ElapsedMilliseconds >= 900);
-            Assert.Equal(new[] { "Focus " + filter, "KeyPress ControlKey -> " + filter, "Focus " + dropDown, Enter + dropDown },
+            Assert.Equal(new[] { "Focus " + StatusFilter, "KeyPress ControlKey -> " + StatusFilter, "Focus " + dropDown, Enter + dropDown },
                 browser.Record);
         }
 
@@ -43,11 +43,10 @@ namespace DropDown_Handling_Sample.Tests
         public void ItemCodeStepSendsControlBeforeTheClickAndEnterToTheClickedFilter()
         {
             var browser = Open("ItemCode0.html");
-            const string filter = "<input id=\"Status-filter\" class=\"k-textbox\">";
 
             new Item_Code___DataEntry().Item_Code__DataEntry_CodedStep();
 
-            Assert.Equal(new[] { "KeyPress ControlKey -> <body>", "Click " + filter, Enter + filter }, browser.Record);
+            Assert.Equal(new[] { "KeyPress ControlKey -> <body>", "Click " + StatusFilter, Enter + StatusFilter }, browser.Record);
         }
 
         [Fact]
