@@ -54,12 +54,12 @@ namespace DropDown_Handling_Sample
         [CodedStep(@"Enter on Status_DD")]
         public void GST_Data_Entry_CodedStep()
         {
-            ((HtmlControl)(this.Pages.GST0.Status_DD_TB)).Focus();
+            this.Pages.GST0.Status_DD_TB.Focus();
             // A lone Control press, sent to whatever has focus, adds no text to the field.
             Manager.Desktop.KeyBoard.KeyPress(System.Windows.Forms.Keys.ControlKey);
             // Waits 900 ms after the key press before focus moves to the drop-down itself.
             System.Threading.Thread.Sleep(900);
-            ((HtmlControl)(this.Pages.GST0.Status_DD)).Focus();
+            this.Pages.GST0.Status_DD.Focus();
             // Enter is held 150 ms and sent once to confirm the choice.
             Manager.Desktop.KeyBoard.KeyPress(KeyBoard.KeysFromString("Enter"), 150, 1);
         }

@@ -52,7 +52,7 @@ namespace DropDown_Handling_Sample
         {
             // The Control press comes before the click, so it goes to whatever had focus before.
             Manager.Desktop.KeyBoard.KeyPress(System.Windows.Forms.Keys.ControlKey);
-            ((HtmlControl)(this.Pages.ItemCode0.Status_DD_TB0)).Click(false);
+            this.Pages.ItemCode0.Status_DD_TB0.Click(false);
             // Enter is held 150 ms and sent once, right after the click, with no wait between
             // them.
             Manager.Desktop.KeyBoard.KeyPress(KeyBoard.KeysFromString("Enter"), 150, 1);
