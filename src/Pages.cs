@@ -477,6 +477,10 @@ namespace DropDown_Handling_Sample
                             "role=listbox"});
             }
         }
+        /// <summary>
+        /// This page covers the work-order listing and its edit form, including the
+        /// staff-allocation grid row editors.
+        /// </summary>
         public class WorkScopeMasterFile0Page : HtmlPage
         {
             
@@ -493,10 +497,6 @@ namespace DropDown_Handling_Sample
                 }
             }
             
-            /// <summary>
-            /// This page covers the work-order listing and its edit form, including the
-            /// staff-allocation grid row editors.
-            /// </summary>
             public HtmlInputText UserRole_DD_TB
             {
                 get
